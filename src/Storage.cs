@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using MiniJSON;
 
 public class Storage : Singleton<Storage> {
-	private UserData uData;
+	private UserData uData = new UserData("", 0);
 	/// <summary>
 	/// Cache of levels already read from PlayerPrefs, keyed by level index.
 	/// </summary>

@@ -25,4 +25,14 @@ public class GameTests {
 		}
 		Assert.Equal("LoadLevel MainMenu", output.ToString().Trim());
 	}
+	
+	[Fact]
+	public void UserIsSetUpAndLoadedOnTheNextStart(){
+		var storage = Start(Storage.Instance);
+		storage.UpdateCurlevel(3);
+		storage.InitUser("fb-42");
+		var user = Start(new GameObject("Storage").AddComponent<Storage>()).UserInfo;
+		Assert.Equal("fb-42", user.GetID());
+		Assert.Equal(3, user.CurLevel);
+	}
 }
