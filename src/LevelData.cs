@@ -43,8 +43,7 @@ public class LevelData : ModelSerializer {
 	public override void Deserialize (Dictionary<string, object> dict) {
 		LevelIndex = Parser.GetInt(dict, "index");
 		Stars = Parser.GetInt(dict, "stars");
-		// The score is stored as a long but read back through GetInt.
-		BestScore = Parser.GetInt(dict, "best_score");
+		BestScore = Parser.GetLong(dict, "best_score");
 		BestTime = Parser.GetFloat(dict, "best_time");
 	}
 }

@@ -9,6 +9,10 @@ public static class Parser {
 		return Convert.ToInt32(dict[key]);
 	}
 	
+	public static long GetLong(Dictionary<string, object> dict, string key){
+		return Convert.ToInt64(dict[key]);
+	}
+	
 	public static float GetFloat(Dictionary<string, object> dict, string key){
 		return Convert.ToSingle(dict[key]);
 	}

@@ -69,17 +69,18 @@ public class Storage : Singleton<Storage> {
 	}
 	
 	/// <summary>
-	/// Counts only the levels cached by GetLevel, not every level saved in PlayerPrefs.
+	/// Counts only the levels cached by GetLevel or SaveLevel, not every level saved in PlayerPrefs.
 	/// </summary>
 	public int CountLevel(){
 		return Levels.Count;
 	}
 	
 	/// <summary>
-	/// Writes under the same key GetLevel reads (index 7 is stored under "7"), but leaves the cache
-	/// untouched.
+	/// Writes under the same key GetLevel reads (index 7 is stored under "7"), and puts the level
+	/// into the cache.
 	/// </summary>
 	public void SaveLevel(LevelData lv){
+		Levels[lv.LevelIndex] = lv;
 		PlayerPrefs.SetString(lv.LevelIndex.ToString(), lv.Serialize());
 		PlayerPrefs.Save();
 	}
