@@ -28,8 +28,8 @@ public class Storage : Singleton<Storage> {
 	/// </summary>
 	public void LoadUser(){
 		if(PlayerPrefs.HasKey("udata")){
-			var serializedHero = PlayerPrefs.GetString("udata");
-			var dict = Json.Deserialize(serializedHero) as Dictionary<string, object>;
+			var serializedUser = PlayerPrefs.GetString("udata");
+			var dict = Json.Deserialize(serializedUser) as Dictionary<string, object>;
 			uData.Deserialize(dict);
 		}
 	}
